@@ -20,7 +20,7 @@ public static class TagGetAll
 
     public record Response() : EntityResponseGetAllBase<Data>;
 
-    public new record Data : IIdentifiable<Guid>
+    public record Data : IIdentifiable<Guid>
     {
         public Guid Id { get; set; }
 
